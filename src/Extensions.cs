@@ -36,6 +36,6 @@ public static class Extensions
 	/// </summary>
 	private sealed class MethodInfoStoreGeneric_Pop_Public_Static_T_List_1_T_0<T>
 	{
-		internal static IntPtr Pointer;
+		internal static IntPtr Pointer = IL2CPP.GetIl2CppMethod("Pop", typeof(T));
 	}
 }
