@@ -27,8 +27,7 @@ public static class Extensions
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Reached only after RaiseExceptionIfNecessary returns, so an error thrown inside the
 		// native routine never gets this far.
-		T result = IL2CPP.PointerToValueGeneric<T>(intPtr, false, true);
-		return result;
+		return IL2CPP.PointerToValueGeneric<T>(intPtr, false, true);
 	}
 
 	/// <summary>
