@@ -20,14 +20,14 @@ public static class Extensions
 	{
 		IntPtr exc;
 		// Argument array for il2cpp_runtime_invoke; its single slot holds the list pointer.
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(list);
+		IntPtr* arguments = stackalloc IntPtr[1];
+		*arguments = IL2CPP.Il2CppObjectBaseToPtr(list);
 		// Static method, so the instance argument is IntPtr.Zero.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Pop_Public_Static_T_List_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out exc);
+		IntPtr resultPointer = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Pop_Public_Static_T_List_1_T_0<T>.Pointer, IntPtr.Zero, (void**)arguments, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Reached only after RaiseExceptionIfNecessary returns, so an error thrown inside the
 		// native routine never gets this far.
-		return IL2CPP.PointerToValueGeneric<T>(intPtr, false, true);
+		return IL2CPP.PointerToValueGeneric<T>(resultPointer, false, true);
 	}
 
 	/// <summary>
